@@ -13,6 +13,13 @@ namespace Transliterator.Tests
         }
 
         [Fact]
+        public void ArabicToHebrewEndsWordsInFinalLetters()
+        {
+            Assert.Equal("מכתב מלך", t.Transliterate("مكتب ملك", "Arabic", "Hebrew"));
+            Assert.Equal("סלאם עליכם", t.Transliterate("سلام عليكم", "Arabic", "Hebrew"));
+        }
+
+        [Fact]
         public void RefusedPairIsNotTransliterated()
         {
             Assert.False(t.CanTransliterate("Latin", "Hebrew"));

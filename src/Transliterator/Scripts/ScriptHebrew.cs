@@ -67,16 +67,16 @@ namespace Transliterator
         }
         public string Sofit(string s)
         {
-            s = ReplaceCharacters(s, Kaf_Sofit+" ", Kaf+" ");
-            s = ReplaceCharacters(s, Kaf_Sofit+"$", Kaf+"");
-            s = ReplaceCharacters(s, Mem_Sofit+" ", Mem+" ");
-            s = ReplaceCharacters(s, Mem_Sofit+"$", Mem+"");
-            s = ReplaceCharacters(s, Nun_Sofit+" ", Nun+" ");
-            s = ReplaceCharacters(s, Nun_Sofit+"$", Nun+"");
-            s = ReplaceCharacters(s, Pe_Sofit+" ", Pe+" ");
-            s = ReplaceCharacters(s, Pe_Sofit+"$", Pe+"");
-            s = ReplaceCharacters(s, Sadi_Sofit+" ", Sadi+" ");
-            s = ReplaceCharacters(s, Sadi_Sofit+"$", Sadi+"");
+            s = ReplaceCharacters(s, Kaf+" ", Kaf_Sofit+" ");
+            s = ReplaceCharacters(s, Kaf+"$", Kaf_Sofit+"");
+            s = ReplaceCharacters(s, Mem+" ", Mem_Sofit+" ");
+            s = ReplaceCharacters(s, Mem+"$", Mem_Sofit+"");
+            s = ReplaceCharacters(s, Nun+" ", Nun_Sofit+" ");
+            s = ReplaceCharacters(s, Nun+"$", Nun_Sofit+"");
+            s = ReplaceCharacters(s, Pe+" ", Pe_Sofit+" ");
+            s = ReplaceCharacters(s, Pe+"$", Pe_Sofit+"");
+            s = ReplaceCharacters(s, Sadi+" ", Sadi_Sofit+" ");
+            s = ReplaceCharacters(s, Sadi+"$", Sadi_Sofit+"");
             return s;
         }
     }

@@ -88,7 +88,7 @@ namespace Transliterator
 
             sResult = this.ReplaceCharacter(sResult, a.Zayin, h.Zayin);
 
-            return sResult;
+            return h.Sofit(sResult);
         }
         
     }
