@@ -20,6 +20,13 @@ namespace Transliterator.Tests
         }
 
         [Fact]
+        public void HebrewToArabicReadsShinAsShin()
+        {
+            Assert.Equal("شلوم عولم", t.Transliterate("שלום עולם", "Hebrew", "Arabic"));
+            Assert.Equal("سفر", t.Transliterate("ספר", "Hebrew", "Arabic"));
+        }
+
+        [Fact]
         public void RefusedPairIsNotTransliterated()
         {
             Assert.False(t.CanTransliterate("Latin", "Hebrew"));

@@ -39,7 +39,7 @@ namespace Transliterator
 
             s = this.ReplaceCharacter(s, h.Sadi, a.Sadi_Sad);
 
-            s = this.ReplaceCharacter(s, h.Shin, a.Sin);
+            s = this.ReplaceCharacter(s, h.Shin, a.Shin);
 
             s = this.ReplaceCharacter(s, h.Samekh, a.Sin);
 
