@@ -17,6 +17,7 @@ namespace Transliterator.Tests
         {
             Assert.Equal("מכתב מלך", t.Transliterate("مكتب ملك", "Arabic", "Hebrew"));
             Assert.Equal("סלאם עליכם", t.Transliterate("سلام عليكم", "Arabic", "Hebrew"));
+            Assert.Equal("מלך\nעליכם، מלך.", t.Transliterate("ملك\nعليكم، ملك.", "Arabic", "Hebrew"));
         }
 
         [Fact]

@@ -67,15 +67,15 @@ namespace Transliterator
         }
         public string Sofit(string s)
         {
-            s = ReplaceCharacters(s, Kaf+" ", Kaf_Sofit+" ");
+            s = ReplaceCharacters(s, Kaf+"(?=\\W)", Kaf_Sofit+"");
             s = ReplaceCharacters(s, Kaf+"$", Kaf_Sofit+"");
-            s = ReplaceCharacters(s, Mem+" ", Mem_Sofit+" ");
+            s = ReplaceCharacters(s, Mem+"(?=\\W)", Mem_Sofit+"");
             s = ReplaceCharacters(s, Mem+"$", Mem_Sofit+"");
-            s = ReplaceCharacters(s, Nun+" ", Nun_Sofit+" ");
+            s = ReplaceCharacters(s, Nun+"(?=\\W)", Nun_Sofit+"");
             s = ReplaceCharacters(s, Nun+"$", Nun_Sofit+"");
-            s = ReplaceCharacters(s, Pe+" ", Pe_Sofit+" ");
+            s = ReplaceCharacters(s, Pe+"(?=\\W)", Pe_Sofit+"");
             s = ReplaceCharacters(s, Pe+"$", Pe_Sofit+"");
-            s = ReplaceCharacters(s, Sadi+" ", Sadi_Sofit+" ");
+            s = ReplaceCharacters(s, Sadi+"(?=\\W)", Sadi_Sofit+"");
             s = ReplaceCharacters(s, Sadi+"$", Sadi_Sofit+"");
             return s;
         }
